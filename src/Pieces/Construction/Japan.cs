@@ -1,4 +1,3 @@
-using BuildPieces.Registration.Config;
 
 namespace BuildPieces.Registration.Pieces.Construction
 {

@@ -1,4 +1,3 @@
-using BuildPieces.Localization;
 
 namespace BuildPieces.Registration.Pieces.Construction;
 

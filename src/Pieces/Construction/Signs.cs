@@ -1,4 +1,4 @@
-using static BuildPieces.PieceManager;
+using PieceManager;
 
 namespace BuildPieces.Registration.Pieces.Construction;
 

@@ -1,5 +1,5 @@
 using UnityEngine;
-using static BuildPieces.PieceManager;
+using PieceManager;
 
 namespace BuildPieces.Registration.Pieces.Construction;
 

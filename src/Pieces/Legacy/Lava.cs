@@ -1,5 +1,4 @@
 using BepInEx.Configuration;
-using BuildPieces.Registration.Config;
 
 namespace BuildPieces.Registration.Pieces.Legacy
 {

@@ -1,4 +1,3 @@
-using BuildPieces.Configurations;
 
 namespace BuildPieces.Registration.Pieces.Legacy;
 

@@ -1,0 +1,68 @@
+// Stand-in for the item library: each item loads its prefab from an asset bundle and keeps its
+// name, recipe, upgrade cost and which of its parts are settings; asset bundles are loaded from a
+// loaded assembly's embedded resources, once per bundle name. Names and costs use the piece
+// stand-in's types.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PieceManager;
+using UnityEngine;
+
+namespace ItemManager
+{
+    public enum CraftingTable
+    {
+        Workbench,
+    }
+
+    [Flags]
+    public enum Configurability
+    {
+        Recipe = 1,
+        Drop = 2,
+        Trader = 4,
+    }
+
+    public class CraftingStationList
+    {
+        public List<(CraftingTable Table, int Level)> Stations { get; } = new();
+
+        public void Add(CraftingTable table, int level) => Stations.Add((table, level));
+    }
+
+    public class Item
+    {
+        public static readonly List<Item> RegisteredItems = new();
+
+        public Item(string assetBundleFileName, string prefabName)
+        {
+            Prefab = PrefabManager.RegisterAssetBundle(assetBundleFileName).LoadAsset<GameObject>(prefabName)
+                ?? throw new KeyNotFoundException($"The prefab {prefabName} is not in the asset bundle {assetBundleFileName}.");
+            RegisteredItems.Add(this);
+        }
+
+        public GameObject Prefab { get; }
+        public LocalizeKey Name { get; } = new();
+        public LocalizeKey Description { get; } = new();
+        public CraftingStationList Crafting { get; } = new();
+        public RequiredResourcesList RequiredItems { get; } = new();
+        public RequiredResourcesList RequiredUpgradeItems { get; } = new();
+        public Configurability Configurable { get; set; }
+    }
+
+    public static class PrefabManager
+    {
+        /// <summary>Loads the embedded resource ending in ".folderName.assetBundleFileName", or returns the bundle loaded before under that name.</summary>
+        public static AssetBundle RegisterAssetBundle(string assetBundleFileName, string folderName = "assets")
+        {
+            if (AssetBundle.GetAllLoadedAssetBundles().FirstOrDefault(b => b.name == assetBundleFileName) is { } loaded) return loaded;
+            string suffix = $".{folderName}.{assetBundleFileName}";
+            var assembly = AppDomain.CurrentDomain.GetAssemblies()
+                .FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceNames().Any(n => n.EndsWith(suffix)))
+                ?? throw new KeyNotFoundException($"No loaded assembly holds the asset bundle {assetBundleFileName} in {folderName}.");
+            AssetBundle bundle = AssetBundle.LoadFromStream(assembly.GetManifestResourceStream(assembly.GetManifestResourceNames().First(n => n.EndsWith(suffix))));
+            bundle.name = assetBundleFileName;
+            return bundle;
+        }
+    }
+}
