@@ -27,7 +27,7 @@ namespace BepInEx.Configuration
     {
         internal ConfigEntry(string section, string key, T value, string description) : base(section, key, description) => Value = value;
 
-        public T Value { get; set; }
+        public T Value { get; }
         public override object? BoxedValue => Value;
     }
 

@@ -1,7 +1,7 @@
 // Stand-in for the item library: each item loads its prefab from an asset bundle and keeps its
 // name, recipe, upgrade cost and which of its parts are settings; asset bundles are loaded from a
-// loaded assembly's embedded resources, once per bundle name. Names and costs use the piece
-// stand-in's types.
+// loaded assembly's embedded resources, once per bundle name. Prefabs, names and costs go through
+// the piece stand-in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -36,8 +36,7 @@ namespace ItemManager
 
         public Item(string assetBundleFileName, string prefabName)
         {
-            Prefab = PrefabManager.RegisterAssetBundle(assetBundleFileName).LoadAsset<GameObject>(prefabName)
-                ?? throw new KeyNotFoundException($"The prefab {prefabName} is not in the asset bundle {assetBundleFileName}.");
+            Prefab = PiecePrefabManager.LoadPrefab(assetBundleFileName, prefabName, "assets");
             RegisteredItems.Add(this);
         }
 

@@ -7,9 +7,10 @@ namespace ServerSync
 {
     public class ConfigSync
     {
-        public ConfigSync(string name) => Name = name;
+        public ConfigSync(string name)
+        {
+        }
 
-        public string Name { get; }
         public List<ConfigEntryBase> Entries { get; } = new();
 
         public void AddConfigEntry(ConfigEntryBase entry) => Entries.Add(entry);

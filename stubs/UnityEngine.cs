@@ -18,7 +18,6 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject { get; internal set; } = null!;
     }
 
     public class MonoBehaviour : Component
@@ -39,7 +38,7 @@ namespace UnityEngine
         /// <summary>As Unity does, wakes the new component by calling its Awake method, if it has one.</summary>
         public T AddComponent<T>() where T : Component, new()
         {
-            var component = new T { gameObject = this, name = name };
+            var component = new T { name = name };
             _components.Add(component);
             typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
                 ?.Invoke(component, null);
