@@ -56,12 +56,14 @@ namespace ItemManager
         {
             if (AssetBundle.GetAllLoadedAssetBundles().FirstOrDefault(b => b.name == assetBundleFileName) is { } loaded) return loaded;
             string suffix = $".{folderName}.{assetBundleFileName}";
-            var assembly = AppDomain.CurrentDomain.GetAssemblies()
-                .FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceNames().Any(n => n.EndsWith(suffix)))
-                ?? throw new KeyNotFoundException($"No loaded assembly holds the asset bundle {assetBundleFileName} in {folderName}.");
-            AssetBundle bundle = AssetBundle.LoadFromStream(assembly.GetManifestResourceStream(assembly.GetManifestResourceNames().First(n => n.EndsWith(suffix))));
-            bundle.name = assetBundleFileName;
-            return bundle;
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+            {
+                if (assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith(suffix)) is not { } resource) continue;
+                AssetBundle bundle = AssetBundle.LoadFromStream(assembly.GetManifestResourceStream(resource));
+                bundle.name = assetBundleFileName;
+                return bundle;
+            }
+            throw new KeyNotFoundException($"No loaded assembly holds the asset bundle {assetBundleFileName} in {folderName}.");
         }
     }
 }
