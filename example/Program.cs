@@ -27,15 +27,17 @@ foreach (var tab in offered.GroupBy(p => p.Category.Tab))
 {
     Console.WriteLine($"[{tab.Key}] {tab.Count()} pieces");
     foreach (BuildPiece piece in tab)
-        Console.WriteLine($"  {piece.Name.EnglishText} ({piece.Prefab.name}): {string.Join(", ", piece.RequiredItems.Requirements.Select(r => $"{r.Amount} {r.ItemName}"))} at {piece.Crafting.Table}");
+        Console.WriteLine($"  {piece.Name.EnglishText} ({piece.Prefab.name}): {Costs(piece.RequiredItems)} at {piece.Crafting.Table}");
 }
 
 ItemManager.Item hammer = ItemManager.Item.RegisteredItems.First(i => i.Prefab.name == "bp_hammer");
 Console.WriteLine($"\n{hammer.Name.EnglishText}: {string.Join(", ", hammer.Crafting.Stations.Select(s => $"{s.Table} level {s.Level}"))}; "
-    + $"costs {string.Join(", ", hammer.RequiredItems.Requirements.Select(r => $"{r.Amount} {r.ItemName}"))}; "
-    + $"upgrade {string.Join(", ", hammer.RequiredUpgradeItems.Requirements.Select(r => $"{r.Amount} {r.ItemName}"))}; settings: {hammer.Configurable}");
+    + $"costs {Costs(hammer.RequiredItems)}; "
+    + $"upgrade {Costs(hammer.RequiredUpgradeItems)}; settings: {hammer.Configurable}");
 
 int swaps = MaterialReplacer.ShaderSwaps.Count;
 Console.WriteLine($"Prefabs registered: {PiecePrefabManager.RegisteredPrefabs.Count} ({PiecePrefabManager.RegisteredPrefabs.Count - swaps} effects), shader swaps: {swaps}");
 var sources = PrefabManager.RegisterAssetBundle("bp_bundle").LoadAllAssets<GameObject>().SelectMany(g => g.GetComponentsInChildren<AudioSource>(true)).ToList();
 Console.WriteLine($"Sound sources playing through SFX: {sources.Count(s => s.outputAudioMixerGroup?.name == "SFX")} of {sources.Count}");
+
+static string Costs(RequiredResourcesList list) => string.Join(", ", list.Requirements.Select(r => $"{r.Amount} {r.ItemName}"));
