@@ -78,7 +78,7 @@ public static class Darkstone
 		DarkstoneBeam1m.RecipeIsActive = CategoryConfig.DarkstoneCategory;
 
 		DarkstoneBeam1mAlt = new PieceManager.BuildPiece(bundleName, "bp_darkstone_beam_1m_alt");
-		DarkstoneBeam1mAlt.Name.English("Darkstone Beam 1m");
+		DarkstoneBeam1mAlt.Name.English("Darkstone Beam 1m Alt");
 		DarkstoneBeam1mAlt.Description.English("");
 		DarkstoneBeam1mAlt.RequiredItems.Add("Stone", 1);
 		DarkstoneBeam1mAlt.Category.Set("Darkstone");

@@ -78,10 +78,10 @@ namespace BuildPieces.Registration.Pieces.Construction
             // that one switch turns the whole set on or off at once.
             GreyStoneBeam1m.RecipeIsActive = CategoryConfig.GreystoneCategory;
 
-            // This piece shows the same English name as GreyStoneBeam1m and has the same cost. In
-            // the menu, only the prefab name behind it tells the two apart.
+            // This piece has the same cost as GreyStoneBeam1m; its English name adds "Alt", so the
+            // menu tells the two apart.
             GreyStoneBeam1mAlt = new PieceManager.BuildPiece(bundleName, "bp_greystone_beam_1m_alt", "assets");
-            GreyStoneBeam1mAlt.Name.English("Greystone Beam 1m");
+            GreyStoneBeam1mAlt.Name.English("Greystone Beam 1m Alt");
             GreyStoneBeam1mAlt.Description.English("");
             GreyStoneBeam1mAlt.RequiredItems.Add("Stone", 1, true);
             GreyStoneBeam1mAlt.Category.Set("Greystone");

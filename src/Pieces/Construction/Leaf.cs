@@ -78,7 +78,7 @@ namespace BuildPieces.Registration.Pieces.Construction
             LeafRoof45ICorner.RecipeIsActive = CategoryConfig.LeafCategory;
 
             LeafRoof26OCorner = new PieceManager.BuildPiece(bundleName, "bp_leaf_roof_26_ocorner", "assets");
-            LeafRoof26OCorner.Name.English("Leaf Roof 45° Corner");
+            LeafRoof26OCorner.Name.English("Leaf Roof 26° Corner");
             LeafRoof26OCorner.Description.English("");
             LeafRoof26OCorner.RequiredItems.Add("Wood", 2, recover: true);
             LeafRoof26OCorner.Category.Set("Leaf");

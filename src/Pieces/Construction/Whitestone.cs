@@ -75,11 +75,11 @@ namespace BuildPieces.Registration.Pieces.Construction
                 WhitestoneBeam1m.RecipeIsActive = CategoryConfig.WhitestoneCategory;
             }
             
-            // This alt beam shares the plain 1m beam's display name, cost, category and station.
-            // Only its prefab name differs.
+            // This alt beam shares the plain 1m beam's cost, category and station. Its display name
+            // adds "Alt", as its prefab name does.
             WhitestoneBeam1mAlt = new PieceManager.BuildPiece(bundleName, "bp_whitestone_beam_1m_alt", "assets");
             {
-                WhitestoneBeam1mAlt.Name.English("Whitestone Beam 1m");
+                WhitestoneBeam1mAlt.Name.English("Whitestone Beam 1m Alt");
                 WhitestoneBeam1mAlt.Description.English("");
                 WhitestoneBeam1mAlt.RequiredItems.Add("Stone", 1, true);
                 WhitestoneBeam1mAlt.Category.Set("Whitestone");

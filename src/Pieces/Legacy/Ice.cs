@@ -369,7 +369,7 @@ namespace BuildPieces.Registration.Pieces.Legacy
 
             // Ice reverse arch
             IceReverseArch = new PieceManager.BuildPiece(bundleName, "bp_ice_reverse_arch");
-            IceReverseArch.Name.English("Ice Reserve Arch");
+            IceReverseArch.Name.English("Ice Reverse Arch");
             IceReverseArch.Description.English("");
             IceReverseArch.RequiredItems.Add("Stone", 2, true);
             IceReverseArch.Category.Set("Ice");

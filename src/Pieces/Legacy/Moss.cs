@@ -196,7 +196,7 @@ public static class Moss
         MossPole4.RecipeIsActive = CategoryConfig.MossCategory;
 
         MossReverseArch = new PieceManager.BuildPiece(bundleName, "bp_moss_reverse_arch", "assets");
-        MossReverseArch.Name.English("Moss Reserve Arch");
+        MossReverseArch.Name.English("Moss Reverse Arch");
         MossReverseArch.Description.English("");
         MossReverseArch.RequiredItems.Add("Stone", 2, true);
         MossReverseArch.Category.Set("Moss");

@@ -272,7 +272,7 @@ public static class Stone
 		
 		StoneReverseArch = new PieceManager.BuildPiece(bundleName, "bp_stone_reverse_arch", "assets");
 
-		StoneReverseArch.Name.English("Stone Reserve Arch");
+		StoneReverseArch.Name.English("Stone Reverse Arch");
 		StoneReverseArch.Description.English("");
 		StoneReverseArch.RequiredItems.Add("Stone", 2, true);
 		StoneReverseArch.Category.Set("Stone");
@@ -417,7 +417,7 @@ public static class Stone
 		
 		StoneWallRoof45UpsideDown = new PieceManager.BuildPiece(bundleName, "bp_stone_wall_roof_45_upsidedown", "assets");
 
-		StoneWallRoof45UpsideDown.Name.English("Stone Wall Roof Upsidedown");
+		StoneWallRoof45UpsideDown.Name.English("Stone Wall Roof Upsidedown 45°");
 		StoneWallRoof45UpsideDown.Description.English("");
 		StoneWallRoof45UpsideDown.RequiredItems.Add("Stone", 2, true);
 		StoneWallRoof45UpsideDown.Category.Set("Stone");
