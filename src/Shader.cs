@@ -123,7 +123,7 @@ namespace BuildPieces.Registration
         public static GameObject ClayWallRoof45Shader { get; private set; }
         public static GameObject ClayWallRoof26UpsidedownShader { get; private set; }
         public static GameObject ClayWallRoof45UpsidedownShader { get; private set; }
-        public static GameObject ClayWallRoofTopShader { get; private set; }
+        public static GameObject ClayWallRoof26TopShader { get; private set; }
         public static GameObject ClayWallRoof45TopShader { get; private set; }
         //lava
         public static GameObject LavaArchGateShader { get; private set; }
@@ -163,7 +163,7 @@ namespace BuildPieces.Registration
         public static GameObject LeafRoof45LeftTiltedShader { get; private set; }
         public static GameObject LeafRoof45RightTiltedShader { get; private set; }
         public static GameObject LeafRoofFlatShader { get; private set; }
-        public static GameObject LeafRooFlat1x1Shader { get; private set; }
+        public static GameObject LeafRoofFlat1x1Shader { get; private set; }
         public static GameObject LeafRoof26ICornerShader { get; private set; }
         public static GameObject LeafRoof45ICornerShader { get; private set; }
         public static GameObject LeafRoof26OCornerShader { get; private set; }
@@ -235,7 +235,7 @@ namespace BuildPieces.Registration
         public static GameObject GreyStoneStairRoundLeftShader { get; private set; }
         public static GameObject GreyStoneStairRoundRightShader { get; private set; }
         public static GameObject GreyStoneWall1x1Shader { get; private set; }
-        public static GameObject GreyStoneWall4x1Shader { get; private set; }
+        public static GameObject GreyStoneWall2x1Shader { get; private set; }
         public static GameObject GreyStoneWall4x2Shader { get; private set; }
         public static GameObject GreyStoneWall26TriangularShader { get; private set; }
         public static GameObject GreyStoneWall45TriangularShader { get; private set; }
@@ -269,7 +269,7 @@ namespace BuildPieces.Registration
         public static GameObject WhitestoneStairRoundLeftShader { get; private set; }
         public static GameObject WhitestoneStairRoundRightShader { get; private set; }
         public static GameObject WhitestoneWall1x1Shader { get; private set; }
-        public static GameObject WhitestoneWall4x1Shader { get; private set; }
+        public static GameObject WhitestoneWall2x1Shader { get; private set; }
         public static GameObject WhitestoneWall4x2Shader { get; private set; }
         public static GameObject WhitestoneWall26TriangularShader { get; private set; }
         public static GameObject WhitestoneWall45TriangularShader { get; private set; }
@@ -303,7 +303,7 @@ namespace BuildPieces.Registration
         public static GameObject DarkstoneStairRoundLeftShader { get; private set; }
         public static GameObject DarkstoneStairRoundRightShader { get; private set; }
         public static GameObject DarkstoneWall1x1Shader { get; private set; }
-        public static GameObject DarkstoneWall4x1Shader { get; private set; }
+        public static GameObject DarkstoneWall2x1Shader { get; private set; }
         public static GameObject DarkstoneWall4x2Shader { get; private set; }
         public static GameObject DarkstoneWall26TriangularShader { get; private set; }
         public static GameObject DarkstoneWall45TriangularShader { get; private set; }
@@ -337,7 +337,7 @@ namespace BuildPieces.Registration
         public static GameObject RedstoneStairRoundLeftShader { get; private set; }
         public static GameObject RedstoneStairRoundRightShader { get; private set; }
         public static GameObject RedstoneWall1x1Shader { get; private set; }
-        public static GameObject RedstoneWall4x1Shader { get; private set; }
+        public static GameObject RedstoneWall2x1Shader { get; private set; }
         public static GameObject RedstoneWall4x2Shader { get; private set; }
         public static GameObject RedstoneWall26TriangularShader { get; private set; }
         public static GameObject RedstoneWall45TriangularShader { get; private set; }
@@ -653,8 +653,8 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(ClayWallRoof26UpsidedownShader, ShaderType.PieceShader);
             ClayWallRoof45UpsidedownShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_clay_wall_roof_45_upsidedown");
             MaterialReplacer.RegisterGameObjectForShaderSwap(ClayWallRoof45UpsidedownShader, ShaderType.PieceShader);
-            ClayWallRoofTopShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_clay_wall_roof_26_top");
-            MaterialReplacer.RegisterGameObjectForShaderSwap(ClayWallRoofTopShader, ShaderType.PieceShader);
+            ClayWallRoof26TopShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_clay_wall_roof_26_top");
+            MaterialReplacer.RegisterGameObjectForShaderSwap(ClayWallRoof26TopShader, ShaderType.PieceShader);
             ClayWallRoof45TopShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_clay_wall_roof_45_top");
             MaterialReplacer.RegisterGameObjectForShaderSwap(ClayWallRoof45TopShader, ShaderType.PieceShader);
         }
@@ -721,8 +721,7 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(LavaWallRoof45TopShader, ShaderType.PieceShader);
         }
         /// <summary>
-        /// Registers the 16 leaf roof pieces. The property for the flat 1x1 piece is spelled
-        /// LeafRooFlat1x1Shader. Any code reading it has to use that exact name.
+        /// Registers the 16 leaf roof pieces.
         /// </summary>
         private static void RegisterLeafShaders(string bundleName)
         {
@@ -744,8 +743,8 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(LeafRoof45RightTiltedShader, ShaderType.PieceShader);
             LeafRoofFlatShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_leaf_roof_flat");
             MaterialReplacer.RegisterGameObjectForShaderSwap(LeafRoofFlatShader, ShaderType.PieceShader);
-            LeafRooFlat1x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_leaf_roof_flat_1x1");
-            MaterialReplacer.RegisterGameObjectForShaderSwap(LeafRooFlat1x1Shader, ShaderType.PieceShader);
+            LeafRoofFlat1x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_leaf_roof_flat_1x1");
+            MaterialReplacer.RegisterGameObjectForShaderSwap(LeafRoofFlat1x1Shader, ShaderType.PieceShader);
             LeafRoof26ICornerShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_leaf_roof_26_icorner");
             MaterialReplacer.RegisterGameObjectForShaderSwap(LeafRoof26ICornerShader, ShaderType.PieceShader);
             LeafRoof45ICornerShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_leaf_roof_45_icorner");
@@ -908,8 +907,8 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(GreyStoneStairRoundRightShader, ShaderType.PieceShader);
             GreyStoneWall1x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_greystone_wall_1x1");
             MaterialReplacer.RegisterGameObjectForShaderSwap(GreyStoneWall1x1Shader, ShaderType.PieceShader);
-            GreyStoneWall4x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_greystone_wall_2x1");
-            MaterialReplacer.RegisterGameObjectForShaderSwap(GreyStoneWall4x1Shader, ShaderType.PieceShader);
+            GreyStoneWall2x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_greystone_wall_2x1");
+            MaterialReplacer.RegisterGameObjectForShaderSwap(GreyStoneWall2x1Shader, ShaderType.PieceShader);
             GreyStoneWall4x2Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_greystone_wall_4x2");
             MaterialReplacer.RegisterGameObjectForShaderSwap(GreyStoneWall4x2Shader, ShaderType.PieceShader);
             GreyStoneWall26TriangularShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_greystone_wall_26_triangular");
@@ -980,8 +979,8 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(WhitestoneStairRoundRightShader, ShaderType.PieceShader);
             WhitestoneWall1x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_whitestone_wall_1x1");
             MaterialReplacer.RegisterGameObjectForShaderSwap(WhitestoneWall1x1Shader, ShaderType.PieceShader);
-            WhitestoneWall4x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_whitestone_wall_2x1");
-            MaterialReplacer.RegisterGameObjectForShaderSwap(WhitestoneWall4x1Shader, ShaderType.PieceShader);
+            WhitestoneWall2x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_whitestone_wall_2x1");
+            MaterialReplacer.RegisterGameObjectForShaderSwap(WhitestoneWall2x1Shader, ShaderType.PieceShader);
             WhitestoneWall4x2Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_whitestone_wall_4x2");
             MaterialReplacer.RegisterGameObjectForShaderSwap(WhitestoneWall4x2Shader, ShaderType.PieceShader);
             WhitestoneWall26TriangularShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_whitestone_wall_26_triangular");
@@ -1052,8 +1051,8 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(DarkstoneStairRoundRightShader, ShaderType.PieceShader);
             DarkstoneWall1x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_darkstone_wall_1x1");
             MaterialReplacer.RegisterGameObjectForShaderSwap(DarkstoneWall1x1Shader, ShaderType.PieceShader);
-            DarkstoneWall4x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_darkstone_wall_2x1");
-            MaterialReplacer.RegisterGameObjectForShaderSwap(DarkstoneWall4x1Shader, ShaderType.PieceShader);
+            DarkstoneWall2x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_darkstone_wall_2x1");
+            MaterialReplacer.RegisterGameObjectForShaderSwap(DarkstoneWall2x1Shader, ShaderType.PieceShader);
             DarkstoneWall4x2Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_darkstone_wall_4x2");
             MaterialReplacer.RegisterGameObjectForShaderSwap(DarkstoneWall4x2Shader, ShaderType.PieceShader);
             DarkstoneWall26TriangularShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_darkstone_wall_26_triangular");
@@ -1124,8 +1123,8 @@ namespace BuildPieces.Registration
             MaterialReplacer.RegisterGameObjectForShaderSwap(RedstoneStairRoundRightShader, ShaderType.PieceShader);
             RedstoneWall1x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_redstone_wall_1x1");
             MaterialReplacer.RegisterGameObjectForShaderSwap(RedstoneWall1x1Shader, ShaderType.PieceShader);
-            RedstoneWall4x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_redstone_wall_2x1");
-            MaterialReplacer.RegisterGameObjectForShaderSwap(RedstoneWall4x1Shader, ShaderType.PieceShader);
+            RedstoneWall2x1Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_redstone_wall_2x1");
+            MaterialReplacer.RegisterGameObjectForShaderSwap(RedstoneWall2x1Shader, ShaderType.PieceShader);
             RedstoneWall4x2Shader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_redstone_wall_4x2");
             MaterialReplacer.RegisterGameObjectForShaderSwap(RedstoneWall4x2Shader, ShaderType.PieceShader);
             RedstoneWall26TriangularShader = PiecePrefabManager.RegisterPrefab(bundleName, "bp_redstone_wall_26_triangular");
