@@ -11,7 +11,7 @@ public static class Planters
     public static PieceManager.BuildPiece PlanterPotV2 { get; private set; }
     public static PieceManager.BuildPiece PlanterPotV3 { get; private set; }
     
-    public static PieceManager.BuildPiece PlanterBedsSmallSquare { get; private set; }
+    public static PieceManager.BuildPiece PlanterBedSmallSquare { get; private set; }
     public static PieceManager.BuildPiece PlanterBedMediumSquare { get; private set; }
     public static PieceManager.BuildPiece PlanterBedLargeSquare { get; private set; }
         
@@ -19,7 +19,7 @@ public static class Planters
     public static PieceManager.BuildPiece PlanterBedMediumRectangle { get; private set; }
     public static PieceManager.BuildPiece PlanterBedLargeRectangle { get; private set; }
     
-    public static PieceManager.BuildPiece PlanterBedsSmallSquareInvisible { get; private set; }
+    public static PieceManager.BuildPiece PlanterBedSmallSquareInvisible { get; private set; }
     public static PieceManager.BuildPiece PlanterBedMediumSquareInvisible { get; private set; }
     public static PieceManager.BuildPiece PlanterBedLargeSquareInvisible { get; private set; }
         
@@ -72,16 +72,16 @@ public static class Planters
         PlanterPotV3.RecipeIsActive = CategoryConfig.PlantersCategory;
         
         
-        PlanterBedsSmallSquare  = new PieceManager.BuildPiece(bundleName, "bp_planter_bed_small_square");
-        PlanterBedsSmallSquare.Name.English("Planter Bed Small Square");
-        PlanterBedsSmallSquare.Description.English("A small square planter bed");
+        PlanterBedSmallSquare  = new PieceManager.BuildPiece(bundleName, "bp_planter_bed_small_square");
+        PlanterBedSmallSquare.Name.English("Planter Bed Small Square");
+        PlanterBedSmallSquare.Description.English("A small square planter bed");
         // Bed cost scales with size: small 10, medium 15, large 20 Wood. A square and a rectangle
         // of the same size cost the same.
-        PlanterBedsSmallSquare.RequiredItems.Add("Wood", 10, true);
-        PlanterBedsSmallSquare.Category.Set("Planters");
-        PlanterBedsSmallSquare.Tool.Add("bp_hammer");
-        PlanterBedsSmallSquare.Crafting.Set(PieceManager.CraftingTable.Workbench);
-        PlanterBedsSmallSquare.RecipeIsActive = CategoryConfig.PlantersCategory;
+        PlanterBedSmallSquare.RequiredItems.Add("Wood", 10, true);
+        PlanterBedSmallSquare.Category.Set("Planters");
+        PlanterBedSmallSquare.Tool.Add("bp_hammer");
+        PlanterBedSmallSquare.Crafting.Set(PieceManager.CraftingTable.Workbench);
+        PlanterBedSmallSquare.RecipeIsActive = CategoryConfig.PlantersCategory;
         
         
         PlanterBedMediumSquare  = new PieceManager.BuildPiece(bundleName, "bp_planter_bed_medium_square");
@@ -137,14 +137,14 @@ public static class Planters
         // The invisible beds are separate assets with their own names, not a flag on the visible
         // ones. Each copies the Wood cost of its visible counterpart (10, 15, 20), so change both
         // when repricing a size.
-        PlanterBedsSmallSquareInvisible  = new PieceManager.BuildPiece(bundleName, "bp_planter_bed_small_square_invisible");
-        PlanterBedsSmallSquareInvisible.Name.English("Planter Bed Small Square Invisible");
-        PlanterBedsSmallSquareInvisible.Description.English("An invisible small square planter bed");
-        PlanterBedsSmallSquareInvisible.RequiredItems.Add("Wood", 10, true);
-        PlanterBedsSmallSquareInvisible.Category.Set("Planters");
-        PlanterBedsSmallSquareInvisible.Tool.Add("bp_hammer");
-        PlanterBedsSmallSquareInvisible.Crafting.Set(PieceManager.CraftingTable.Workbench);
-        PlanterBedsSmallSquareInvisible.RecipeIsActive = CategoryConfig.PlantersCategory;
+        PlanterBedSmallSquareInvisible  = new PieceManager.BuildPiece(bundleName, "bp_planter_bed_small_square_invisible");
+        PlanterBedSmallSquareInvisible.Name.English("Planter Bed Small Square Invisible");
+        PlanterBedSmallSquareInvisible.Description.English("An invisible small square planter bed");
+        PlanterBedSmallSquareInvisible.RequiredItems.Add("Wood", 10, true);
+        PlanterBedSmallSquareInvisible.Category.Set("Planters");
+        PlanterBedSmallSquareInvisible.Tool.Add("bp_hammer");
+        PlanterBedSmallSquareInvisible.Crafting.Set(PieceManager.CraftingTable.Workbench);
+        PlanterBedSmallSquareInvisible.RecipeIsActive = CategoryConfig.PlantersCategory;
         
         
         PlanterBedMediumSquareInvisible  = new PieceManager.BuildPiece(bundleName, "bp_planter_bed_medium_square_invisible");
